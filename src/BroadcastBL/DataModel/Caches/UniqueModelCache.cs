@@ -1,0 +1,6 @@
+namespace BroadcastBL.DataModel.Caches
+{
+    public class UniqueModelCache
+    {
+    }
+}

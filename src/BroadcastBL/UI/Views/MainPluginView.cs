@@ -1,0 +1,8 @@
+using System.Windows.Controls;
+
+namespace BroadcastBL.UI.Views
+{
+    public class MainPluginView : UserControl
+    {
+    }
+}
