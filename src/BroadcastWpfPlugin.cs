@@ -30,15 +30,13 @@ namespace BroadcastPlugin
                 Source = new Uri("pack://application:,,,/WpfUtils;component/Styles/MainFlatStyleDictionary.xaml")
             };
 
-            // Merged into the application-wide resources, so the flat styles reach every window in
-            // the host. Each construction adds another copy of the dictionary.
-            Application.Current.Resources.MergedDictionaries.Add(mainFlatStyleDictionary);
+            // Merged into each view's own resources, so the flat styles leave the host's windows alone.
+            ViewFactory = () => new MainPluginView() { Resources = { MergedDictionaries = { mainFlatStyleDictionary } } };
 
             // The factory lambda receives the context builder and a new cache, so the model
             // manager and its database are created by AppModel.
             AppModel.Init(() => new BroadcastModelManager(BroadcastDbContextFactory.Build, new UniqueModelCache()));
 
-            ViewFactory = () => new MainPluginView();
             // The plug-in site argument is not used by the view model.
             ViewModelFactory = environment => new MainPluginViewModel();
         }
